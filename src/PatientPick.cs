@@ -19,6 +19,7 @@ public class PatientPick : MonoBehaviour
     {
         if (other.tag == "Player" && once)
         {
+            once = false;
             transform.GetComponent<Animator>().enabled = false;
             transform.GetComponent<MeshRenderer>().enabled = false;           
             other.GetComponentInParent<Rigidbody>().constraints = RigidbodyConstraints.FreezeAll;
